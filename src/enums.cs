@@ -134,6 +134,16 @@ namespace Dynamics.AX.Application
         Termination
     }
 
+    public enum SPYDocRequestType
+    {
+        Blank,
+        EmployeeRequisition,
+        EmployeeDismissal,
+        EmployeeDisciplinary,
+        TrainingRequest,
+        Others
+    }
+
     public enum SPYDocumentAddress
     {
         Bank,
@@ -201,6 +211,14 @@ namespace Dynamics.AX.Application
         Semiannually,
         Annually,
         Biannually
+    }
+
+    public enum SPYEntryType
+    {
+        Payroll,
+        Benefit,
+        Overtime,
+        Leave
     }
 
     public enum SPYGroupCriteria
@@ -314,6 +332,12 @@ namespace Dynamics.AX.Application
         Payroll,
         Benefit,
         Both
+    }
+
+    public enum SPYPayrollDisbursementMode
+    {
+        Cash,
+        Bank
     }
 
     public enum SPYPayrollJourDimensionSource
